@@ -5,55 +5,49 @@ namespace TelnoTec
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DMaskEvents_ClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DMaskEvents_DblClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DMaskEvents_ErrorEventHandler(short Number, [MarshalAs(UnmanagedType.BStr)] ref string Description, int Scode, [MarshalAs(UnmanagedType.BStr)] string Source, [MarshalAs(UnmanagedType.BStr)] string HelpFile, int HelpContext, ref bool CancelDisplay);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DMaskEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DMaskEvents_KeyPressEventHandler(ref short KeyAscii);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DMaskEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_BeforeLostFocusEventHandler(ref bool Cancel);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_ChangeEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_AutoCorrectionEventHandler([MarshalAs(UnmanagedType.BStr)] ref string OldWord, [MarshalAs(UnmanagedType.BStr)] ref string NewWord, ref bool Cancel);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_AfterUpdateEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_EllipsesClickEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_InvalidCharEventHandler([MarshalAs(UnmanagedType.BStr)] string Char, short Position);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_DataErrorEventHandler(short ErrorType, [MarshalAs(UnmanagedType.BStr)] string ErrorText);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_DataReadEventHandler([MarshalAs(UnmanagedType.Struct)] ref object NewValue, ref bool DataChanged);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DMaskEvents_BeforeUpdateEventHandler([MarshalAs(UnmanagedType.Struct)] ref object NewValue, ref bool Cancel);
 
     [ComImport]
@@ -119,6 +113,52 @@ namespace TelnoTec
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(89)]
         public virtual extern ErrorTypeConstants Validate();
+
+        public virtual extern event _DMaskEvents_ClickEventHandler Click;
+
+        public virtual extern event _DMaskEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DMaskEvents_ErrorEventHandler Error;
+
+        public virtual extern event _DMaskEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DMaskEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DMaskEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DMaskEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DMaskEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DMaskEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DMaskEvents_BeforeLostFocusEventHandler BeforeLostFocus;
+
+        public virtual extern event _DMaskEvents_ChangeEventHandler Change;
+
+        public virtual extern event _DMaskEvents_AutoCorrectionEventHandler AutoCorrection;
+
+        public virtual extern event _DMaskEvents_AfterUpdateEventHandler AfterUpdate;
+
+        public virtual extern event _DMaskEvents_EllipsesClickEventHandler EllipsesClick;
+
+        public virtual extern event _DMaskEvents_ToolTipBeginEventHandler ToolTipBegin;
+
+        public virtual extern event _DMaskEvents_ToolTipEndEventHandler ToolTipEnd;
+
+        public virtual extern event _DMaskEvents_SmartEntryUpdateEventHandler SmartEntryUpdate;
+
+        public virtual extern event _DMaskEvents_StatusBarUpdateEventHandler StatusBarUpdate;
+
+        public virtual extern event _DMaskEvents_InvalidCharEventHandler InvalidChar;
+
+        public virtual extern event _DMaskEvents_DataErrorEventHandler DataError;
+
+        public virtual extern event _DMaskEvents_DataReadEventHandler DataRead;
+
+        public virtual extern event _DMaskEvents_BeforeUpdateEventHandler BeforeUpdate;
+
+        public virtual extern event _DMaskEvents_OnValidateEventHandler OnValidate;
     }
 
     [TypeLibType(TypeLibTypeFlags.FHidden), Guid("AE34E621-D33A-11CF-907D-444553540000"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -277,5 +317,42 @@ namespace TelnoTec
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(14)]
         void OnValidate([MarshalAs(UnmanagedType.BStr)] string Text, ref bool Valid);
+    }
+
+    [ComImport]
+    [Guid("AE34E621-D33A-11CF-907D-444553540000")]
+    [CoClass(typeof(TelnoTecClass))]
+    public interface TelnoTec : _DMask, _DMaskEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DMaskEvents), typeof(_DMaskEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DMaskEvents_Event
+    {
+        event _DMaskEvents_ClickEventHandler Click;
+        event _DMaskEvents_DblClickEventHandler DblClick;
+        event _DMaskEvents_ErrorEventHandler Error;
+        event _DMaskEvents_KeyDownEventHandler KeyDown;
+        event _DMaskEvents_KeyPressEventHandler KeyPress;
+        event _DMaskEvents_KeyUpEventHandler KeyUp;
+        event _DMaskEvents_MouseDownEventHandler MouseDown;
+        event _DMaskEvents_MouseMoveEventHandler MouseMove;
+        event _DMaskEvents_MouseUpEventHandler MouseUp;
+        event _DMaskEvents_BeforeLostFocusEventHandler BeforeLostFocus;
+        event _DMaskEvents_ChangeEventHandler Change;
+        event _DMaskEvents_AutoCorrectionEventHandler AutoCorrection;
+        event _DMaskEvents_AfterUpdateEventHandler AfterUpdate;
+        event _DMaskEvents_EllipsesClickEventHandler EllipsesClick;
+        event _DMaskEvents_ToolTipBeginEventHandler ToolTipBegin;
+        event _DMaskEvents_ToolTipEndEventHandler ToolTipEnd;
+        event _DMaskEvents_SmartEntryUpdateEventHandler SmartEntryUpdate;
+        event _DMaskEvents_StatusBarUpdateEventHandler StatusBarUpdate;
+        event _DMaskEvents_InvalidCharEventHandler InvalidChar;
+        event _DMaskEvents_DataErrorEventHandler DataError;
+        event _DMaskEvents_DataReadEventHandler DataRead;
+        event _DMaskEvents_BeforeUpdateEventHandler BeforeUpdate;
+        event _DMaskEvents_OnValidateEventHandler OnValidate;
     }
 }

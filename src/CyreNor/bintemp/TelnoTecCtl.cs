@@ -170,3 +170,6 @@ namespace TelnoTec {
         }
     }
 }
+
+namespace StdType {
+}

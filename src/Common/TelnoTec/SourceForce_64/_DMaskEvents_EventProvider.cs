@@ -1341,5 +1341,166 @@ namespace TelnoTec
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_DMaskEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		event _DMaskEvents_ClickEventHandler _DMaskEvents_Event.Click
+		{
+			add { add_Click(value); }
+			remove { remove_Click(value); }
+		}
+
+		event _DMaskEvents_DblClickEventHandler _DMaskEvents_Event.DblClick
+		{
+			add { add_DblClick(value); }
+			remove { remove_DblClick(value); }
+		}
+
+		event _DMaskEvents_ErrorEventHandler _DMaskEvents_Event.Error
+		{
+			add { add_Error(value); }
+			remove { remove_Error(value); }
+		}
+
+		event _DMaskEvents_KeyDownEventHandler _DMaskEvents_Event.KeyDown
+		{
+			add { add_KeyDown(value); }
+			remove { remove_KeyDown(value); }
+		}
+
+		event _DMaskEvents_KeyPressEventHandler _DMaskEvents_Event.KeyPress
+		{
+			add { add_KeyPress(value); }
+			remove { remove_KeyPress(value); }
+		}
+
+		event _DMaskEvents_KeyUpEventHandler _DMaskEvents_Event.KeyUp
+		{
+			add { add_KeyUp(value); }
+			remove { remove_KeyUp(value); }
+		}
+
+		event _DMaskEvents_MouseDownEventHandler _DMaskEvents_Event.MouseDown
+		{
+			add { add_MouseDown(value); }
+			remove { remove_MouseDown(value); }
+		}
+
+		event _DMaskEvents_MouseMoveEventHandler _DMaskEvents_Event.MouseMove
+		{
+			add { add_MouseMove(value); }
+			remove { remove_MouseMove(value); }
+		}
+
+		event _DMaskEvents_MouseUpEventHandler _DMaskEvents_Event.MouseUp
+		{
+			add { add_MouseUp(value); }
+			remove { remove_MouseUp(value); }
+		}
+
+		event _DMaskEvents_BeforeLostFocusEventHandler _DMaskEvents_Event.BeforeLostFocus
+		{
+			add { add_BeforeLostFocus(value); }
+			remove { remove_BeforeLostFocus(value); }
+		}
+
+		event _DMaskEvents_ChangeEventHandler _DMaskEvents_Event.Change
+		{
+			add { add_Change(value); }
+			remove { remove_Change(value); }
+		}
+
+		event _DMaskEvents_AutoCorrectionEventHandler _DMaskEvents_Event.AutoCorrection
+		{
+			add { add_AutoCorrection(value); }
+			remove { remove_AutoCorrection(value); }
+		}
+
+		event _DMaskEvents_AfterUpdateEventHandler _DMaskEvents_Event.AfterUpdate
+		{
+			add { add_AfterUpdate(value); }
+			remove { remove_AfterUpdate(value); }
+		}
+
+		event _DMaskEvents_EllipsesClickEventHandler _DMaskEvents_Event.EllipsesClick
+		{
+			add { add_EllipsesClick(value); }
+			remove { remove_EllipsesClick(value); }
+		}
+
+		event _DMaskEvents_ToolTipBeginEventHandler _DMaskEvents_Event.ToolTipBegin
+		{
+			add { add_ToolTipBegin(value); }
+			remove { remove_ToolTipBegin(value); }
+		}
+
+		event _DMaskEvents_ToolTipEndEventHandler _DMaskEvents_Event.ToolTipEnd
+		{
+			add { add_ToolTipEnd(value); }
+			remove { remove_ToolTipEnd(value); }
+		}
+
+		event _DMaskEvents_SmartEntryUpdateEventHandler _DMaskEvents_Event.SmartEntryUpdate
+		{
+			add { add_SmartEntryUpdate(value); }
+			remove { remove_SmartEntryUpdate(value); }
+		}
+
+		event _DMaskEvents_StatusBarUpdateEventHandler _DMaskEvents_Event.StatusBarUpdate
+		{
+			add { add_StatusBarUpdate(value); }
+			remove { remove_StatusBarUpdate(value); }
+		}
+
+		event _DMaskEvents_InvalidCharEventHandler _DMaskEvents_Event.InvalidChar
+		{
+			add { add_InvalidChar(value); }
+			remove { remove_InvalidChar(value); }
+		}
+
+		event _DMaskEvents_DataErrorEventHandler _DMaskEvents_Event.DataError
+		{
+			add { add_DataError(value); }
+			remove { remove_DataError(value); }
+		}
+
+		event _DMaskEvents_DataReadEventHandler _DMaskEvents_Event.DataRead
+		{
+			add { add_DataRead(value); }
+			remove { remove_DataRead(value); }
+		}
+
+		event _DMaskEvents_BeforeUpdateEventHandler _DMaskEvents_Event.BeforeUpdate
+		{
+			add { add_BeforeUpdate(value); }
+			remove { remove_BeforeUpdate(value); }
+		}
+
+		event _DMaskEvents_OnValidateEventHandler _DMaskEvents_Event.OnValidate
+		{
+			add { add_OnValidate(value); }
+			remove { remove_OnValidate(value); }
+		}
 	}
 }
