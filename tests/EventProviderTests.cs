@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using TelnoTec;
 using Xunit;
@@ -46,6 +47,7 @@ namespace Interop.TelnoTec.Tests
         {
             _DMaskEvents_KeyPressEventHandler first = (ref short KeyAscii) => m_Calls.Add("first");
             _DMaskEvents_KeyPressEventHandler second = (ref short KeyAscii) => m_Calls.Add("second");
+            m_Events.KeyPress -= first;
             m_Events.KeyPress += first;
             m_Events.KeyPress += second;
 
@@ -57,16 +59,26 @@ namespace Interop.TelnoTec.Tests
         }
 
         [Fact]
-        public void DisposeUnadvisesEverySink()
+        public void DisposeOrCollectionUnadvisesEverySink()
         {
             m_Events.KeyPress += (ref short KeyAscii) => m_Calls.Add("KeyPress");
             m_Events.Change += () => m_Calls.Add("Change");
+            AddHandlerToUnreferencedProvider();
 
             ((IDisposable)m_Events).Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             RaiseKeyPress(1);
             m_Control.Raise(sink => sink.Change());
 
             Assert.Empty(m_Calls);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AddHandlerToUnreferencedProvider()
+        {
+            _DMaskEvents_Event events = (_DMaskEvents_Event)Activator.CreateInstance(m_Events.GetType(), m_Control);
+            events.KeyPress += (ref short KeyAscii) => m_Calls.Add("KeyPress of a collected provider");
         }
     }
 }

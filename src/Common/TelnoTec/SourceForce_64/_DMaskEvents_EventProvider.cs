@@ -48,7 +48,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -105,7 +105,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -162,7 +162,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -219,7 +219,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -276,7 +276,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -333,7 +333,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -390,7 +390,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -447,7 +447,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -504,7 +504,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -561,7 +561,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -618,7 +618,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -675,7 +675,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -732,7 +732,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -789,7 +789,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -846,7 +846,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -903,7 +903,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -960,7 +960,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1017,7 +1017,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1074,7 +1074,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1131,7 +1131,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1188,7 +1188,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1245,7 +1245,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1302,7 +1302,7 @@ namespace TelnoTec
 			try
 			{
 				int i = 0;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (0 < count)
 				{
 					do
@@ -1338,11 +1338,16 @@ namespace TelnoTec
 
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnectionPoint();
 			GC.SuppressFinalize(this);
 		}
 
-		public void Finalize()
+		~_DMaskEvents_EventProvider()
+		{
+			ReleaseConnectionPoint();
+		}
+
+		private void ReleaseConnectionPoint()
 		{
 			Monitor.Enter(this);
 			try
