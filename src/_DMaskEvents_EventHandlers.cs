@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 namespace TelnoTec
 {
     [ComVisible(false)]
-	public delegate void _DMaskEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int x, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int y);
+	public delegate void _DMaskEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
 	[ComVisible(false)]
-	public delegate void _DMaskEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int x, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int y);
+	public delegate void _DMaskEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
 	[ComVisible(false)]
-	public delegate void _DMaskEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int x, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int y);
+	public delegate void _DMaskEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
 	[ComVisible(false)]
 	public delegate void _DMaskEvents_OnValidateEventHandler([MarshalAs(UnmanagedType.BStr)] string Text, ref bool Valid);

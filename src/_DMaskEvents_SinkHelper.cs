@@ -1,6 +1,6 @@
 namespace TelnoTec {
     using System.Runtime.InteropServices;
-    using StdType;
+    using stdole;
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class _DMaskEvents_SinkHelper : _DMaskEvents
     {
@@ -169,7 +169,4 @@ namespace TelnoTec {
         internal _DMaskEvents_SinkHelper() {
         }
     }
-}
-
-namespace StdType {
 }
