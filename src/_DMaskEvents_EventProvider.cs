@@ -13,10 +13,8 @@ namespace TelnoTec
 
 		private void Init()
 		{
-			UCOMIConnectionPoint tmpConnectionPoint = null;
-			Guid tmpIID = new Guid(0xAE34E622, 0xD33A, 0x11CF, 144, 125, 68, 69, 83, 84, 0, 0);
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+			Guid iid = typeof(_DMaskEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -30,9 +28,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnValidateDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -87,9 +83,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_BeforeUpdateDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -144,9 +138,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DataReadDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -201,9 +193,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DataErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -258,9 +248,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_InvalidCharDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -315,9 +303,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_StatusBarUpdateDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -372,9 +358,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_SmartEntryUpdateDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -429,9 +413,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ToolTipEndDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -486,9 +468,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ToolTipBeginDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -543,9 +523,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_EllipsesClickDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -600,9 +578,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterUpdateDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -657,9 +633,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AutoCorrectionDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -714,9 +688,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -771,9 +743,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_BeforeLostFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -828,9 +798,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_MouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -885,9 +853,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_MouseMoveDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -942,9 +908,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_MouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -999,9 +963,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_KeyUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1056,9 +1018,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_KeyPressDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1113,9 +1073,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_KeyDownDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1170,9 +1128,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1227,9 +1183,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DblClickDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1284,9 +1238,7 @@ namespace TelnoTec
 					Init();
 				}
 				_DMaskEvents_SinkHelper sinkHelper = new _DMaskEvents_SinkHelper();
-				int tmp = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out tmp);
-				sinkHelper.m_dwCookie = tmp;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ClickDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
