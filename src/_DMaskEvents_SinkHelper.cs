@@ -28,9 +28,9 @@ namespace TelnoTec {
         public _DMaskEvents_DblClickEventHandler m_DblClickDelegate = null;
         public _DMaskEvents_ClickEventHandler m_ClickDelegate = null;
         public int m_dwCookie = 0;
-        public void OnValidate(string m_sReturn, ref bool pbContinue) {
+        public void OnValidate(string Text, ref bool Valid) {
             if (m_OnValidateDelegate != null)
-                m_OnValidateDelegate(m_sReturn, ref pbContinue);
+                m_OnValidateDelegate(Text, ref Valid);
             return ;
         }
 
@@ -40,33 +40,33 @@ namespace TelnoTec {
             return ;
         }
 
-        public void DataRead(ref object pvarNewValue, ref bool pbCancel) {
+        public void DataRead(ref object NewValue, ref bool DataChanged) {
             if (m_DataReadDelegate != null)
-                m_DataReadDelegate(ref pvarNewValue, ref pbCancel);
+                m_DataReadDelegate(ref NewValue, ref DataChanged);
             return ;
         }
 
-        public void DataError(short Response, string sMessage) {
+        public void DataError(short ErrorType, string ErrorText) {
             if (m_DataErrorDelegate != null)
-                m_DataErrorDelegate(Response, sMessage);
+                m_DataErrorDelegate(ErrorType, ErrorText);
             return ;
         }
 
-        public void InvalidChar(string mString, short KeyAscii) {
+        public void InvalidChar(string Char, short Position) {
             if (m_InvalidCharDelegate != null)
-                m_InvalidCharDelegate(mString, KeyAscii);
+                m_InvalidCharDelegate(Char, Position);
             return ;
         }
 
-        public void StatusBarUpdate(bool bChanging, ref string sField3, ref bool bContinue) {
+        public void StatusBarUpdate(bool Restore, ref string DisplayText, ref bool Cancel) {
             if (m_StatusBarUpdateDelegate != null)
-                m_StatusBarUpdateDelegate(bChanging, ref sField3, ref bContinue);
+                m_StatusBarUpdateDelegate(Restore, ref DisplayText, ref Cancel);
             return ;
         }
 
-        public void SmartEntryUpdate(bool bChanging, ref string sBar2Text, ref bool bShowEntry) {
+        public void SmartEntryUpdate(bool Found, ref string NewText, ref bool Cancel) {
             if (m_SmartEntryUpdateDelegate != null)
-                m_SmartEntryUpdateDelegate(bChanging, ref sBar2Text, ref bShowEntry);
+                m_SmartEntryUpdateDelegate(Found, ref NewText, ref Cancel);
             return ;
         }
 
@@ -76,9 +76,9 @@ namespace TelnoTec {
             return ;
         }
 
-        public void ToolTipBegin(ref bool bContinue) {
+        public void ToolTipBegin(ref bool Cancel) {
             if (m_ToolTipBeginDelegate != null)
-                m_ToolTipBeginDelegate(ref bContinue);
+                m_ToolTipBeginDelegate(ref Cancel);
             return ;
         }
 
@@ -94,9 +94,9 @@ namespace TelnoTec {
             return ;
         }
 
-        public void AutoCorrection(ref string mFormattedText, ref string mInsertStr, ref bool PostEvent) {
+        public void AutoCorrection(ref string OldWord, ref string NewWord, ref bool Cancel) {
             if (m_AutoCorrectionDelegate != null)
-                m_AutoCorrectionDelegate(ref mFormattedText, ref mInsertStr, ref PostEvent);
+                m_AutoCorrectionDelegate(ref OldWord, ref NewWord, ref Cancel);
             return ;
         }
 
@@ -148,9 +148,9 @@ namespace TelnoTec {
             return ;
         }
 
-        public void Error(short wNumber, ref string strMessage, int wReadCount, string strCurrentFieldText, string strFieldTextFromFat, int nField, ref bool bContinue) {
+        public void Error(short Number, ref string Description, int Scode, string Source, string HelpFile, int HelpContext, ref bool CancelDisplay) {
             if (m_ErrorDelegate != null)
-                m_ErrorDelegate(wNumber, ref strMessage, wReadCount, strCurrentFieldText, strFieldTextFromFat, nField, ref bContinue);
+                m_ErrorDelegate(Number, ref Description, Scode, Source, HelpFile, HelpContext, ref CancelDisplay);
             return ;
         }
 
