@@ -31,139 +31,116 @@ namespace TelnoTec {
         public void OnValidate(string Text, ref bool Valid) {
             if (m_OnValidateDelegate != null)
                 m_OnValidateDelegate(Text, ref Valid);
-            return ;
         }
 
         public void BeforeUpdate(ref object pvarNewValue, ref bool pbCancel) {
             if (m_BeforeUpdateDelegate != null)
                 m_BeforeUpdateDelegate(ref pvarNewValue, ref pbCancel);
-            return ;
         }
 
         public void DataRead(ref object NewValue, ref bool DataChanged) {
             if (m_DataReadDelegate != null)
                 m_DataReadDelegate(ref NewValue, ref DataChanged);
-            return ;
         }
 
         public void DataError(short ErrorType, string ErrorText) {
             if (m_DataErrorDelegate != null)
                 m_DataErrorDelegate(ErrorType, ErrorText);
-            return ;
         }
 
         public void InvalidChar(string Char, short Position) {
             if (m_InvalidCharDelegate != null)
                 m_InvalidCharDelegate(Char, Position);
-            return ;
         }
 
         public void StatusBarUpdate(bool Restore, ref string DisplayText, ref bool Cancel) {
             if (m_StatusBarUpdateDelegate != null)
                 m_StatusBarUpdateDelegate(Restore, ref DisplayText, ref Cancel);
-            return ;
         }
 
         public void SmartEntryUpdate(bool Found, ref string NewText, ref bool Cancel) {
             if (m_SmartEntryUpdateDelegate != null)
                 m_SmartEntryUpdateDelegate(Found, ref NewText, ref Cancel);
-            return ;
         }
 
         public void ToolTipEnd() {
             if (m_ToolTipEndDelegate != null)
                 m_ToolTipEndDelegate();
-            return ;
         }
 
         public void ToolTipBegin(ref bool Cancel) {
             if (m_ToolTipBeginDelegate != null)
                 m_ToolTipBeginDelegate(ref Cancel);
-            return ;
         }
 
         public void EllipsesClick() {
             if (m_EllipsesClickDelegate != null)
                 m_EllipsesClickDelegate();
-            return ;
         }
 
         public void AfterUpdate() {
             if (m_AfterUpdateDelegate != null)
                 m_AfterUpdateDelegate();
-            return ;
         }
 
         public void AutoCorrection(ref string OldWord, ref string NewWord, ref bool Cancel) {
             if (m_AutoCorrectionDelegate != null)
                 m_AutoCorrectionDelegate(ref OldWord, ref NewWord, ref Cancel);
-            return ;
         }
 
         public void Change() {
             if (m_ChangeDelegate != null)
                 m_ChangeDelegate();
-            return ;
         }
 
         public void BeforeLostFocus(ref bool bCancel) {
             if (m_BeforeLostFocusDelegate != null)
                 m_BeforeLostFocusDelegate(ref bCancel);
-            return ;
         }
 
         public void MouseUp(short nButton, short nShiftState, int x, int y) {
             if (m_MouseUpDelegate != null)
                 m_MouseUpDelegate(nButton, nShiftState, x, y);
-            return ;
         }
 
         public void MouseMove(short nButton, short nShiftState, int x, int y) {
             if (m_MouseMoveDelegate != null)
                 m_MouseMoveDelegate(nButton, nShiftState, x, y);
-            return ;
         }
 
         public void MouseDown(short nButton, short nShiftState, int x, int y) {
             if (m_MouseDownDelegate != null)
                 m_MouseDownDelegate(nButton, nShiftState, x, y);
-            return ;
         }
 
         public void KeyUp(ref short KeyCode, short nShiftState) {
             if (m_KeyUpDelegate != null)
                 m_KeyUpDelegate(ref KeyCode, nShiftState);
-            return ;
         }
 
         public void KeyPress(ref short KeyAscii) {
             if (m_KeyPressDelegate != null)
                 m_KeyPressDelegate(ref KeyAscii);
-            return ;
         }
 
         public void KeyDown(ref short KeyCode, short nShiftState) {
             if (m_KeyDownDelegate != null)
                 m_KeyDownDelegate(ref KeyCode, nShiftState);
-            return ;
         }
 
         public void Error(short Number, ref string Description, int Scode, string Source, string HelpFile, int HelpContext, ref bool CancelDisplay) {
             if (m_ErrorDelegate != null)
                 m_ErrorDelegate(Number, ref Description, Scode, Source, HelpFile, HelpContext, ref CancelDisplay);
-            return ;
         }
 
         public void DblClick() {
             if (m_DblClickDelegate != null)
                 m_DblClickDelegate();
-            return ;
         }
 
         public void Click() {
             if (m_ClickDelegate != null)
                 m_ClickDelegate();
-            return ;
         }
 
         internal _DMaskEvents_SinkHelper() {
