@@ -1,6 +1,5 @@
 namespace TelnoTec {
     using System.Runtime.InteropServices;
-    using stdole;
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class _DMaskEvents_SinkHelper : _DMaskEvents
     {
